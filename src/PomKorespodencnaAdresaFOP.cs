@@ -1,0 +1,33 @@
+using renbeZo.Common.Validation;
+using renbeZo.Common.Validation.ValidationTypeClasses;
+using System.Collections.Generic;
+
+namespace renbeZo.ValidationTypes.FormVersion.v200
+{
+  /// <summary>
+  /// Mailing address of a sole trader. It has the same three-field layout for municipality,
+  /// district and region as the registered address.
+  /// </summary>
+  public class PomKorespodencnaAdresaFOP : ValidationSectionBase
+  {
+    public string adresaFOPKorenUlica { get => _adresaFOPKorenUlica; set => _adresaFOPKorenUlica = value; }
+    public string adresaFOPKorenPSC { get => _adresaFOPKorenPSC; set => _adresaFOPKorenPSC = value; }
+    public string AdresaFOPKorenStat { get => _AdresaFOPKorenStat; set => _AdresaFOPKorenStat = value; }
+    public string AdresaFOPKorenStatItemName { get => _AdresaFOPKorenStatItemName; set => _AdresaFOPKorenStatItemName = value; }
+    public string OkresFOPKoren { get => _OkresFOPKoren; set => _OkresFOPKoren = value; }
+    public string OkresFOPKorenNonCodeList { get => _OkresFOPKorenNonCodeList; set => _OkresFOPKorenNonCodeList = value; }
+    public string OkresFOPKorenItemName { get => _OkresFOPKorenItemName; set => _OkresFOPKorenItemName = value; }
+    public string adresaFOPKoreObec { get => _adresaFOPKoreObec; set => _adresaFOPKoreObec = value; }
+
+    /// <summary>
+    /// House numbers are kept in their own nested list rather than as flat fields.
+    /// </summary>
+    public List<pomSekciaKoreCisloFOP> pomSekciaKoreCisloFOP { get => _pomSekciaKoreCisloFOP; set => _pomSekciaKoreCisloFOP = value; }
+    public string adresaFOPKoreObecNonCodeList { get => _adresaFOPKoreObecNonCodeList; set => _adresaFOPKoreObecNonCodeList = value; }
+    public string adresaFOPKoreObecItemName { get => _adresaFOPKoreObecItemName; set => _adresaFOPKoreObecItemName = value; }
+
+    public string KrajFOPKoren { get => _KrajFOPKoren; set => _KrajFOPKoren = value; }
+    public string KrajFOPKorenNonCodeList { get => _KrajFOPKorenNonCodeList; set => _KrajFOPKorenNonCodeList = value; }
+    public string KrajFOPKorenItemName { get => _KrajFOPKorenItemName; set => _KrajFOPKorenItemName = value; }
+  }
+}

@@ -1,0 +1,14 @@
+using renbeZo.Common.Validation;
+using renbeZo.Common.Validation.ValidationTypeClasses;
+using System.Collections.Generic;
+
+namespace renbeZo.ValidationTypes.FormVersion.v200
+{
+  /// <summary>
+  /// Wraps the sole trader's mailing address in a list to mirror the form nesting.
+  /// </summary>
+  public class secKorespodencnaAdresaZiadatelaFOP : ValidationSectionBase
+  {
+    public List<PomKorespodencnaAdresaFOP> PomKorespodencnaAdresaFOP { get => _PomKorespodencnaAdresaFOP; set => _PomKorespodencnaAdresaFOP = value; }
+  }
+}
