@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class Nazov : ValidationSectionBase
   {
+    private string _LblNazov;
+
     public string LblNazov { get => _LblNazov; set => _LblNazov = value; }
   }
 }

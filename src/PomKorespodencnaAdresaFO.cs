@@ -10,6 +10,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class PomKorespodencnaAdresaFO : ValidationSectionBase
   {
+    private string _AdresaFOKorenStat;
+    private string _adresaFOKorenUlica;
+    private string _adresaFOKorenPSC;
+    private string _AdresaFOKorenStatItemName;
+    private string _OkresFOKoren;
+    private string _OkresFOKorenNonCodeList;
+    private string _OkresFOKorenItemName;
+    private string _adresaFOKoreObec;
+    private List<pomSekciaKoreCisloFO> _pomSekciaKoreCisloFO;
+    private string _adresaFOKoreObecNonCodeList;
+    private string _adresaFOKoreObecItemName;
+    private string _KrajFOKoren;
+    private string _KrajFOKorenNonCodeList;
+    private string _KrajFOKorenItemName;
+
     public string AdresaFOKorenStat { get => _AdresaFOKorenStat; set => _AdresaFOKorenStat = value; }
     public string adresaFOKorenUlica { get => _adresaFOKorenUlica; set => _adresaFOKorenUlica = value; }
     public string adresaFOKorenPSC { get => _adresaFOKorenPSC; set => _adresaFOKorenPSC = value; }

@@ -10,6 +10,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class PomKorespodencnaAdresaFOP : ValidationSectionBase
   {
+    private string _adresaFOPKorenUlica;
+    private string _adresaFOPKorenPSC;
+    private string _AdresaFOPKorenStat;
+    private string _AdresaFOPKorenStatItemName;
+    private string _OkresFOPKoren;
+    private string _OkresFOPKorenNonCodeList;
+    private string _OkresFOPKorenItemName;
+    private string _adresaFOPKoreObec;
+    private List<pomSekciaKoreCisloFOP> _pomSekciaKoreCisloFOP;
+    private string _adresaFOPKoreObecNonCodeList;
+    private string _adresaFOPKoreObecItemName;
+    private string _KrajFOPKoren;
+    private string _KrajFOPKorenNonCodeList;
+    private string _KrajFOPKorenItemName;
+
     public string adresaFOPKorenUlica { get => _adresaFOPKorenUlica; set => _adresaFOPKorenUlica = value; }
     public string adresaFOPKorenPSC { get => _adresaFOPKorenPSC; set => _adresaFOPKorenPSC = value; }
     public string AdresaFOPKorenStat { get => _AdresaFOPKorenStat; set => _AdresaFOPKorenStat = value; }

@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class PomocnaFO : ValidationSectionBase
   {
+    private string _webFO;
+    private string _ziadatelFOEmail;
+
     public string webFO { get => _webFO; set => _webFO = value; }
     public string ziadatelFOEmail { get => _ziadatelFOEmail; set => _ziadatelFOEmail = value; }
   }

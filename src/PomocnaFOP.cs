@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class PomocnaFOP : ValidationSectionBase
   {
+    private string _webFOP;
+    private string _ziadatelFOPEmail;
+
     public string webFOP { get => _webFOP; set => _webFOP = value; }
     public string ziadatelFOPEmail { get => _ziadatelFOPEmail; set => _ziadatelFOPEmail = value; }
   }

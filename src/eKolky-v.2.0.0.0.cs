@@ -5,6 +5,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
  
     public partial class secKorespodencnaAdresaZiadatela : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 	{
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.PomKorespodencnaAdresaPO> _PomKorespodencnaAdresaPO;
+
         /// <summary>
         /// The getter returns the stored list reference itself, so changes made through it change
         /// this section's contents.
@@ -35,6 +37,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
  
     public partial class secZiadatelPO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 	{
+		private string _ziadatelPOMeno;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secAdresaZiadatelaPO> _secAdresaZiadatelaPO;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secIdentifInformaciePO> _secIdentifInformaciePO;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secKontaktInformaciePO> _secKontaktInformaciePO;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secKorespodencnaAdresaZiadatela> _secKorespodencnaAdresaZiadatela;
+
         public string ziadatelPOMeno
 		{
 			get
@@ -107,6 +115,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
  
     public partial class DalsieNalezitostiZiadosti : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 	{
+		private string _rbvypisregtr;
+		private string _rbvypisregtrItemName;
+
         public string rbvypisregtr
 		{
 			get
@@ -143,6 +154,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 
     public partial class ZiadostOOdnatieKoncesieNaTaxisluzbu : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
 	{
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.Nazov> _Nazov;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secVolnyRiadok> _secVolnyRiadok;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secZiadatel> _secZiadatel;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secZIadatelFO> _secZIadatelFO;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secZiadatelPOPod> _secZiadatelPOPod;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.secZiadatelPO> _secZiadatelPO;
+		private global::System.Collections.Generic.List<global::renbeZo.ValidationTypes.FormVersion.v200.DalsieNalezitostiZiadosti> _DalsieNalezitostiZiadosti;
+
         /// <summary>
         /// Each child section is held as a list, so the form may carry a section zero, one or
         /// several times. The root enforces no count here.

@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class pomSekciaCisloFO : ValidationSectionBase
   {
+    private string _adresaFOSupCislo;
+    private string _lbl_lomka1FO;
+    private string _adresaFOOrientCislo;
+
     public string adresaFOSupCislo { get => _adresaFOSupCislo; set => _adresaFOSupCislo = value; }
     public string lbl_lomka1FO { get => _lbl_lomka1FO; set => _lbl_lomka1FO = value; }
     public string adresaFOOrientCislo { get => _adresaFOOrientCislo; set => _adresaFOOrientCislo = value; }

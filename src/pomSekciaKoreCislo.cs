@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class pomSekciaKoreCislo : ValidationSectionBase
   {
+    private string _adresaKorenSupCislo;
+    private string _lbl_lomka2;
+    private string _AdresaKorenOrientCislo;
+
     public string adresaKorenSupCislo { get => _adresaKorenSupCislo; set => _adresaKorenSupCislo = value; }
     public string lbl_lomka2 { get => _lbl_lomka2; set => _lbl_lomka2 = value; }
     public string AdresaKorenOrientCislo { get => _AdresaKorenOrientCislo; set => _AdresaKorenOrientCislo = value; }

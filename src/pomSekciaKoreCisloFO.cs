@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class pomSekciaKoreCisloFO : ValidationSectionBase
   {
+    private string _adresaFOKorenSupCislo;
+    private string _lbl_lomka2FO;
+    private string _AdresaFOKorenOrientCislo;
+
     public string adresaFOKorenSupCislo { get => _adresaFOKorenSupCislo; set => _adresaFOKorenSupCislo = value; }
     public string lbl_lomka2FO { get => _lbl_lomka2FO; set => _lbl_lomka2FO = value; }
     public string AdresaFOKorenOrientCislo { get => _AdresaFOKorenOrientCislo; set => _AdresaFOKorenOrientCislo = value; }

@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class pomSekciaKoreCisloFOP : ValidationSectionBase
   {
+    private string _adresaFOPKorenSupCislo;
+    private string _lbl_lomka2FOP;
+    private string _AdresaFOPKorenOrientCislo;
+
     public string adresaFOPKorenSupCislo { get => _adresaFOPKorenSupCislo; set => _adresaFOPKorenSupCislo = value; }
     public string lbl_lomka2FOP { get => _lbl_lomka2FOP; set => _lbl_lomka2FOP = value; }
     public string AdresaFOPKorenOrientCislo { get => _AdresaFOPKorenOrientCislo; set => _AdresaFOPKorenOrientCislo = value; }

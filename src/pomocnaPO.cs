@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class pomocnaPO : ValidationSectionBase
   {
+    private string _webPO;
+    private string _ziadatelPOEmail;
+
     public string webPO { get =>  _webPO; set =>  _webPO = value; }
     public string ziadatelPOEmail { get =>  _ziadatelPOEmail; set =>  _ziadatelPOEmail = value; }
   }

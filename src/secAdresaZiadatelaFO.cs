@@ -10,6 +10,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secAdresaZiadatelaFO : ValidationSectionBase
   {
+    private string _adresaFOStat;
+    private string _adresaFOUlica;
+    private string _adresaFOPSC;
+    private string _adresaFOStatItemName;
+    private string _OkresFO;
+    private string _OkresFONonCodeList;
+    private string _OkresFOItemName;
+    private string _adresaFOObec;
+    private List<pomSekciaCisloFO> _pomSekciaCisloFO;
+    private string _adresaFOObecNonCodeList;
+    private string _adresaFOObecItemName;
+    private string _KrajFO;
+    private string _KrajFONonCodeList;
+    private string _KrajFOItemName;
+
     public string adresaFOStat { get => _adresaFOStat; set => _adresaFOStat = value; }
     public string adresaFOUlica { get => _adresaFOUlica; set => _adresaFOUlica = value; }
     public string adresaFOPSC { get => _adresaFOPSC; set => _adresaFOPSC = value; }

@@ -10,6 +10,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secAdresaZiadatelaFOP : ValidationSectionBase
   {
+    private string _adresaFOPUlica;
+    private string _adresaFOPPSC;
+    private string _adresaFOPStat;
+    private string _adresaFOPStatItemName;
+    private string _OkresFOP;
+    private string _OkresFOPNonCodeList;
+    private string _OkresFOPItemName;
+    private string _adresaFOPObec;
+    private List<pomSekciaCisloFOP> _pomSekciaCisloFOP;
+    private string _adresaFOPObecNonCodeList;
+    private string _adresaFOPObecItemName;
+    private string _KrajFOP;
+    private string _KrajFOPNonCodeList;
+    private string _KrajFOPItemName;
+
     public string adresaFOPUlica { get => _adresaFOPUlica; set => _adresaFOPUlica = value; }
     public string adresaFOPPSC { get => _adresaFOPPSC; set => _adresaFOPPSC = value; }
     public string adresaFOPStat { get => _adresaFOPStat; set => _adresaFOPStat = value; }

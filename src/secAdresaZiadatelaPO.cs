@@ -10,6 +10,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secAdresaZiadatelaPO : ValidationSectionBase
   {
+    private string _adresaPOUlica;
+    private string _adresaPOPSC;
+    private string _AdresaStat;
+    private string _AdresaStatItemName;
+    private string _OkresPO;
+    private string _OkresPONonCodeList;
+    private string _OkresPOItemName;
+    private string _adresaPOObecItemName;
+    private List<pomSekciaCislo> _pomSekciaCislo;
+    private string _adresaPOObecItemNameNonCodeList;
+    private string _adresaPOObecItemNameItemName;
+    private string _KrajPO;
+    private string _KrajPONonCodeList;
+    private string _KrajPOItemName;
+
    
     public string adresaPOUlica { get =>  _adresaPOUlica; set =>  _adresaPOUlica = value; }
 

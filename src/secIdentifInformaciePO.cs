@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secIdentifInformaciePO : ValidationSectionBase
   {
+    private string _ziadatelPOICO;
+    private string _ziadatelPO_PravnaForma;
+    private string _ziadatelPO_PravnaFormaItemName;
+
     public string ziadatelPOICO { get =>  _ziadatelPOICO; set =>  _ziadatelPOICO = value; }
     public string ziadatelPO_PravnaForma { get =>  _ziadatelPO_PravnaForma; set =>  _ziadatelPO_PravnaForma = value; }
     public string ziadatelPO_PravnaFormaItemName { get =>  _ziadatelPO_PravnaFormaItemName; set =>  _ziadatelPO_PravnaFormaItemName = value; }

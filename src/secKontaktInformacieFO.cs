@@ -9,6 +9,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secKontaktInformacieFO : ValidationSectionBase
   {
+    private List<secTelefonyFO> _secTelefonyFO;
+    private List<PomocnaFO> _PomocnaFO;
+
     public List<secTelefonyFO> secTelefonyFO { get => _secTelefonyFO; set => _secTelefonyFO = value; }
     public List<PomocnaFO> PomocnaFO { get => _PomocnaFO; set => _PomocnaFO = value; }
   }

@@ -9,6 +9,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secKontaktInformacieFOP : ValidationSectionBase
   {
+    private List<secTelefonyFOP> _secTelefonyFOP;
+    private List<PomocnaFOP> _PomocnaFOP;
+
     public List<secTelefonyFOP> secTelefonyFOP { get => _secTelefonyFOP; set => _secTelefonyFOP = value; }
     public List<PomocnaFOP> PomocnaFOP { get => _PomocnaFOP; set => _PomocnaFOP = value; }
   }

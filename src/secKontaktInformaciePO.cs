@@ -9,6 +9,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secKontaktInformaciePO : ValidationSectionBase
   {
+    private List<secTelefony> _secTelefony;
+    private List<pomocnaPO> _pomocnaPO;
+
     public List<secTelefony> secTelefony { get => _secTelefony; set => _secTelefony = value; }
     public List<pomocnaPO> pomocnaPO { get => _pomocnaPO; set => _pomocnaPO = value; }
     

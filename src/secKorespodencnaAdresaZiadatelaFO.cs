@@ -9,6 +9,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secKorespodencnaAdresaZiadatelaFO : ValidationSectionBase
   {
+    private List<PomKorespodencnaAdresaFO> _PomKorespodencnaAdresaFO;
+
     public List<PomKorespodencnaAdresaFO> PomKorespodencnaAdresaFO { get => _PomKorespodencnaAdresaFO; set => _PomKorespodencnaAdresaFO = value; }
   }
 }

@@ -9,6 +9,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secKorespodencnaAdresaZiadatelaFOP : ValidationSectionBase
   {
+    private List<PomKorespodencnaAdresaFOP> _PomKorespodencnaAdresaFOP;
+
     public List<PomKorespodencnaAdresaFOP> PomKorespodencnaAdresaFOP { get => _PomKorespodencnaAdresaFOP; set => _PomKorespodencnaAdresaFOP = value; }
   }
 }

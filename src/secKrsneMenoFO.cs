@@ -5,6 +5,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 {
   public class secKrsneMenoFO : ValidationSectionBase
   {
+    private string _ziadatelFOMeno;
+
     /// <summary>
     /// Holds the person's first name, validated as a single string.
     /// </summary>

@@ -10,6 +10,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secMenoFO : ValidationSectionBase
   {
+    private List<secPriezvisko> _secPriezvisko;
+    private List<secTitulZa> _secTitulZa;
+    private string _ziadatelFODatumNarodenia;
+    private List<secKrsneMenoFO> _secKrsneMenoFO;
+    private List<secTitulPred> _secTitulPred;
+
     public List<secPriezvisko> secPriezvisko { get => _secPriezvisko; set => _secPriezvisko = value; }
 
     public List<secTitulZa> secTitulZa { get => _secTitulZa; set => _secTitulZa = value; }

@@ -5,6 +5,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 {
   public class secPriezvisko : ValidationSectionBase
   {
+    private string _ziadatelFOPriezvisko;
+
     /// <summary>
     /// Surname field of the person, validated as a single string.
     /// </summary>

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secTelefony : ValidationSectionBase
   {
+    private string _kontaktTypTelefonu;
+    private string _kontaktTypTelefonuItemName;
+    private string _ziadatelPOTelefon;
+
     public string kontaktTypTelefonu { get =>  _kontaktTypTelefonu; set =>  _kontaktTypTelefonu = value; }
     public string kontaktTypTelefonuItemName { get =>  _kontaktTypTelefonuItemName; set =>  _kontaktTypTelefonuItemName = value; }
     public string ziadatelPOTelefon { get =>  _ziadatelPOTelefon; set =>  _ziadatelPOTelefon = value; }

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secTelefonyFO : ValidationSectionBase
   {
+    private string _kontaktTypTelefonuFO;
+    private string _kontaktTypTelefonuFOItemName;
+    private string _ziadatelFOTelefon;
+
     public string kontaktTypTelefonuFO { get => _kontaktTypTelefonuFO; set => _kontaktTypTelefonuFO = value; }
     public string kontaktTypTelefonuFOItemName { get => _kontaktTypTelefonuFOItemName; set => _kontaktTypTelefonuFOItemName = value; }
     public string ziadatelFOTelefon { get => _ziadatelFOTelefon; set => _ziadatelFOTelefon = value; }

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secTelefonyFOP : ValidationSectionBase
   {
+    private string _kontaktTypTelefonuFOP;
+    private string _kontaktTypTelefonuFOPItemName;
+    private string _ziadatelFOPTelefon;
+
     public string kontaktTypTelefonuFOP { get => _kontaktTypTelefonuFOP; set => _kontaktTypTelefonuFOP = value; }
     public string kontaktTypTelefonuFOPItemName { get => _kontaktTypTelefonuFOPItemName; set => _kontaktTypTelefonuFOPItemName = value; }
     public string ziadatelFOPTelefon { get => _ziadatelFOPTelefon; set => _ziadatelFOPTelefon = value; }

@@ -5,6 +5,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 {
   public class secTitulPred : ValidationSectionBase
   {
+    private string _titulPredFO;
+    private string _titulPredFOItemName;
+
     /// <summary>
     /// Title written before the name; stores the chosen value, with its display name kept
     /// separately.

@@ -5,6 +5,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 {
   public class secTitulZa : ValidationSectionBase
   {
+    private string _titulZaFO;
+    private string _titulZaFOItemName;
+
     /// <summary>
     /// Title written after the name; stores the chosen value, with its display name kept
     /// separately.

@@ -10,6 +10,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secZIadatelFO : ValidationSectionBase
   {
+    private List<secMenoFO> _secMenoFO;
+    private List<secKorespodencnaAdresaZiadatelaFO> _secKorespodencnaAdresaZiadatelaFO;
+    private List<secAdresaZiadatelaFO> _secAdresaZiadatelaFO;
+    private List<secKontaktInformacieFO> _secKontaktInformacieFO;
+
     public List<secMenoFO> secMenoFO { get => _secMenoFO; set => _secMenoFO = value; }
     public List<secKorespodencnaAdresaZiadatelaFO> secKorespodencnaAdresaZiadatelaFO { get => _secKorespodencnaAdresaZiadatelaFO; set => _secKorespodencnaAdresaZiadatelaFO = value; }
     public List<secAdresaZiadatelaFO> secAdresaZiadatelaFO { get => _secAdresaZiadatelaFO; set => _secAdresaZiadatelaFO = value; }

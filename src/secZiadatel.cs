@@ -5,6 +5,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
 {
   public class secZiadatel : ValidationSectionBase
   {
+    private string _ziadatel_fo_po;
+    private string _ziadatel_fo_poItemName;
+
     /// <summary>
     /// Pairs a chosen value with its display text, as the ItemName property beside it holds the
     /// item name.

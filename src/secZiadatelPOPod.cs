@@ -10,6 +10,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v200
   /// </summary>
   public class secZiadatelPOPod : ValidationSectionBase
   {
+    private string _ziadatelFOPodMeno;
+    private List<secIdentifInformacieFOpod> _secIdentifInformacieFOpod;
+    private List<secAdresaZiadatelaFOP> _secAdresaZiadatelaFOP;
+    private List<secKorespodencnaAdresaZiadatelaFOP> _secKorespodencnaAdresaZiadatelaFOP;
+    private List<secKontaktInformacieFOP> _secKontaktInformacieFOP;
+
     public string ziadatelFOPodMeno { get => _ziadatelFOPodMeno; set => _ziadatelFOPodMeno = value; }
     
     public List<secIdentifInformacieFOpod> secIdentifInformacieFOpod { get => _secIdentifInformacieFOpod; set => _secIdentifInformacieFOpod = value; }
